@@ -357,6 +357,28 @@ namespace ZylBurnerAXControl
                     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
                     string strNeroPath);
         
+        /// <summary>
+        /// When set, Burn and BurnData write DVD media instead of a CD.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(213)]
+        bool DVD
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        /// <summary>
+        /// The files and folders that the burn methods write.
+        /// </summary>
+        [System.Runtime.InteropServices.DispIdAttribute(214)]
+        System.Collections.IList Files
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(235)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int DrawTextBiDiModeFlagsReadingOnly();
@@ -418,11 +440,9 @@ namespace ZylBurnerAXControl
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     public delegate void IZylBurnerAXEvents_OnSuccessEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
     public delegate void IZylBurnerAXEvents_OnErrorEventHandler([System.Runtime.InteropServices.InAttribute()] int ErrorCode);
     
     /// <summary>
@@ -521,6 +541,22 @@ namespace ZylBurnerAXControl
                     [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
                     string strNeroPath);
         
+        [System.Runtime.InteropServices.DispIdAttribute(213)]
+        public virtual extern bool DVD
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(214)]
+        public virtual extern System.Collections.IList Files
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [System.Runtime.InteropServices.DispIdAttribute(235)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int DrawTextBiDiModeFlagsReadingOnly();
@@ -550,6 +586,35 @@ namespace ZylBurnerAXControl
         [System.Runtime.InteropServices.DispIdAttribute(-552)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event ZylBurnerAXControl.IZylBurnerAXEvents_OnErrorEventHandler OnError;
+        
+        public virtual extern event ZylBurnerAXControl.IZylBurnerAXEvents_OnSuccessEventHandler OnSuccess;
+    }
+    
+    /// <summary>
+    /// The coclass interface: it shares IZylBurnerAX's GUID, and CoClass names the class that
+    /// "new ZylBurnerAX()" creates.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("71C99818-0655-46C3-A4EB-906546924E67")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ZylBurnerAXControl.ZylBurnerAXClass))]
+    public interface ZylBurnerAX : ZylBurnerAXControl.IZylBurnerAX, ZylBurnerAXControl.IZylBurnerAXEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// The runtime creates IZylBurnerAXEvents_EventProvider for the COM object when a handler is
+    /// first added through this interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(ZylBurnerAXControl.IZylBurnerAXEvents), typeof(ZylBurnerAXControl.IZylBurnerAXEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface IZylBurnerAXEvents_Event
+    {
+        event ZylBurnerAXControl.IZylBurnerAXEvents_OnErrorEventHandler OnError;
+        
+        event ZylBurnerAXControl.IZylBurnerAXEvents_OnSuccessEventHandler OnSuccess;
     }
 }
 #pragma warning restore 1591
