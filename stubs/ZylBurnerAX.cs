@@ -1,0 +1,160 @@
+// Stand-in for the ZylBurnerAX ActiveX control, which cannot be had on this machine. It is found
+// by its ProgID through Interaction.CreateObject, and does the control's work by running the
+// recorder tool (by default the NeroCmd stand-in beside this assembly) and returning its exit code.
+namespace ZylBurnerAXStub
+{
+    [System.Runtime.InteropServices.ProgId("ZylBurnerAXControl.ZylBurnerAX")]
+    public class ZylBurnerAX : ZylBurnerAXControl.IZylBurnerAX
+    {
+        private string neroCmdLocation = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new System.Uri(typeof(ZylBurnerAX).Assembly.CodeBase).LocalPath), "NeroCmd");
+        
+        private System.Collections.ArrayList files = new System.Collections.ArrayList();
+        
+        private bool dvd;
+        
+        private bool isSubComponent;
+        
+        public bool DVD
+        {
+            get
+            {
+                return this.dvd;
+            }
+            set
+            {
+                this.dvd = value;
+            }
+        }
+        
+        public System.Collections.IList Files
+        {
+            get
+            {
+                return this.files;
+            }
+        }
+        
+        public int Burn(string Drive)
+        {
+            return this.BurnData(Drive);
+        }
+        
+        public int BurnData(string Drive)
+        {
+            return this.Write(Drive, ZylBurnerAXControl.TxDiskType.dtData);
+        }
+        
+        public int BurnAudio(string Drive)
+        {
+            return this.Write(Drive, ZylBurnerAXControl.TxDiskType.dtAudio);
+        }
+        
+        public int BurnVideo(string Drive)
+        {
+            return this.Write(Drive, ZylBurnerAXControl.TxDiskType.dtVideo);
+        }
+        
+        public int BurnSuperVideo(string Drive)
+        {
+            return this.Write(Drive, ZylBurnerAXControl.TxDiskType.dtSuperVideo);
+        }
+        
+        public int BurnDVDVideo(string Drive)
+        {
+            return this.Write(Drive, ZylBurnerAXControl.TxDiskType.dtDVDVideo);
+        }
+        
+        public int BurnImage(string FileName, string Drive)
+        {
+            return this.Run("--image --drive " + Drive + this.Media() + " " + Quote(FileName));
+        }
+        
+        public int Erase(string Drive, bool FullErase)
+        {
+            return this.Run("--erase --drive " + Drive + (FullErase ? " --entire" : ""));
+        }
+        
+        public int Eject(string Drive)
+        {
+            return this.Run("--eject --drive " + Drive);
+        }
+        
+        public string GetNeroCmdLocation()
+        {
+            return this.neroCmdLocation;
+        }
+        
+        public void SetNeroCmdLocation(string strNeroPath)
+        {
+            this.neroCmdLocation = strNeroPath;
+        }
+        
+        /// <summary>
+        /// DT_RTLREADING when text reads right to left, else no flag.
+        /// </summary>
+        public int DrawTextBiDiModeFlagsReadingOnly()
+        {
+            return this.UseRightToLeftReading() ? 0x20000 : 0;
+        }
+        
+        public void InitiateAction()
+        {
+        }
+        
+        public bool IsRightToLeft()
+        {
+            return System.Globalization.CultureInfo.CurrentCulture.TextInfo.IsRightToLeft;
+        }
+        
+        public bool UseRightToLeftReading()
+        {
+            return this.IsRightToLeft();
+        }
+        
+        public bool UseRightToLeftScrollBar()
+        {
+            return this.IsRightToLeft();
+        }
+        
+        public void SetSubComponent(bool IsSubComponent)
+        {
+            this.isSubComponent = IsSubComponent;
+        }
+        
+        public void AboutBox()
+        {
+            System.Windows.Forms.MessageBox.Show("ZylBurnerAX control (stand-in)", "About ZylBurnerAX");
+        }
+        
+        private int Write(string drive, ZylBurnerAXControl.TxDiskType kind)
+        {
+            System.Text.StringBuilder args = new System.Text.StringBuilder("--write --drive " + drive + this.Media() + " --kind " + kind.ToString().Substring(2));
+            foreach (object file in this.files)
+            {
+                args.Append(" ").Append(Quote(file.ToString()));
+            }
+            return this.Run(args.ToString());
+        }
+        
+        private string Media()
+        {
+            return this.dvd ? " --dvd" : "";
+        }
+        
+        private static string Quote(string path)
+        {
+            return "\"" + path + "\"";
+        }
+        
+        private int Run(string arguments)
+        {
+            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo(this.neroCmdLocation, arguments);
+            info.UseShellExecute = false;
+            using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(info))
+            {
+                process.WaitForExit();
+                return process.ExitCode;
+            }
+        }
+    }
+}
