@@ -44,6 +44,10 @@ namespace ZylBurnerAXControl
                         this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                     }
                     System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                    // As after the last remove_, so that a second Dispose does not call the
+                    // released connection point.
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
                 }
             }
             catch (System.Exception)
