@@ -1,10 +1,12 @@
 // Stand-in for the ZylBurnerAX ActiveX control, which cannot be had on this machine. It is found
 // by its ProgID through Interaction.CreateObject, and does the control's work by running the
 // recorder tool (by default the NeroCmd stand-in beside this assembly) and returning its exit code.
+// It is its own connection point for IZylBurnerAXEvents: after each command it calls OnSuccess, or
+// OnError with the tool's exit code, on every advised sink in the order they were advised.
 namespace ZylBurnerAXStub
 {
     [System.Runtime.InteropServices.ProgId("ZylBurnerAXControl.ZylBurnerAX")]
-    public class ZylBurnerAX : ZylBurnerAXControl.IZylBurnerAX
+    public class ZylBurnerAX : ZylBurnerAXControl.IZylBurnerAX, System.Runtime.InteropServices.UCOMIConnectionPointContainer, System.Runtime.InteropServices.UCOMIConnectionPoint
     {
         private string neroCmdLocation = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new System.Uri(typeof(ZylBurnerAX).Assembly.CodeBase).LocalPath), "NeroCmd");
         
@@ -13,6 +15,10 @@ namespace ZylBurnerAXStub
         private bool dvd;
         
         private bool isSubComponent;
+        
+        private System.Collections.Generic.SortedList<int, ZylBurnerAXControl.IZylBurnerAXEvents> sinks = new System.Collections.Generic.SortedList<int, ZylBurnerAXControl.IZylBurnerAXEvents>();
+        
+        private int lastCookie;
         
         public bool DVD
         {
@@ -153,8 +159,65 @@ namespace ZylBurnerAXStub
             using (System.Diagnostics.Process process = System.Diagnostics.Process.Start(info))
             {
                 process.WaitForExit();
+                foreach (ZylBurnerAXControl.IZylBurnerAXEvents sink in this.sinks.Values)
+                {
+                    if (process.ExitCode == 0)
+                    {
+                        sink.OnSuccess();
+                    }
+                    else
+                    {
+                        sink.OnError(process.ExitCode);
+                    }
+                }
                 return process.ExitCode;
             }
+        }
+        
+        /// <summary>
+        /// The point is handed out as a COM object, because the event provider releases it with
+        /// Marshal.ReleaseComObject.
+        /// </summary>
+        public void FindConnectionPoint(ref System.Guid riid, out System.Runtime.InteropServices.UCOMIConnectionPoint ppCP)
+        {
+            if (riid != typeof(ZylBurnerAXControl.IZylBurnerAXEvents).GUID)
+            {
+                throw new System.Runtime.InteropServices.COMException("No connection point for " + riid, unchecked((int)0x80040200));
+            }
+            System.IntPtr unknown = System.Runtime.InteropServices.Marshal.GetIUnknownForObject(this);
+            ppCP = (System.Runtime.InteropServices.UCOMIConnectionPoint)System.Runtime.InteropServices.Marshal.GetTypedObjectForIUnknown(unknown, typeof(ZylBurnerAXControl.ZylBurnerAXClass));
+            System.Runtime.InteropServices.Marshal.Release(unknown);
+        }
+        
+        public void EnumConnectionPoints(out System.Runtime.InteropServices.UCOMIEnumConnectionPoints ppEnum)
+        {
+            throw new System.NotImplementedException();
+        }
+        
+        public void GetConnectionInterface(out System.Guid pIID)
+        {
+            pIID = typeof(ZylBurnerAXControl.IZylBurnerAXEvents).GUID;
+        }
+        
+        public void GetConnectionPointContainer(out System.Runtime.InteropServices.UCOMIConnectionPointContainer ppCPC)
+        {
+            ppCPC = this;
+        }
+        
+        public void Advise(object pUnkSink, out int pdwCookie)
+        {
+            pdwCookie = ++this.lastCookie;
+            this.sinks.Add(pdwCookie, (ZylBurnerAXControl.IZylBurnerAXEvents)pUnkSink);
+        }
+        
+        public void Unadvise(int dwCookie)
+        {
+            this.sinks.Remove(dwCookie);
+        }
+        
+        public void EnumConnections(out System.Runtime.InteropServices.UCOMIEnumConnections ppEnum)
+        {
+            throw new System.NotImplementedException();
         }
     }
 }
