@@ -358,7 +358,7 @@ namespace ZylBurnerAXControl
                     string strNeroPath);
         
         /// <summary>
-        /// When set, Burn and BurnData write DVD media instead of a CD.
+        /// When set, the control writes DVD media instead of a CD.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(213)]
         bool DVD
