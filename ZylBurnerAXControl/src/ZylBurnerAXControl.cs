@@ -69,7 +69,7 @@ namespace ZylBurnerAXControl
             // This GUID identifies the outgoing interface whose connection point is looked up. It
             // has to match the event interface the control exposes, otherwise FindConnectionPoint
             // finds no connection point.
-            System.Guid tmpIID = new System.Guid(new byte[] { 33, 50, 108, 88, 244, 226, 253, 70, 154, 233, 19, 178, 188, 192, 143, 127 });
+            System.Guid tmpIID = typeof(ZylBurnerAXControl.IZylBurnerAXEvents).GUID;
             // FindConnectionPoint is called on the container that was passed to the constructor,
             // so that object must implement the connection point container interface.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
@@ -257,7 +257,7 @@ namespace ZylBurnerAXControl
     
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("71C99818-0655-46C3-A4EB-906546924E67")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IZylBurnerAX
     {
 
@@ -414,13 +414,13 @@ namespace ZylBurnerAXControl
     }
     
     /// <summary>
-    /// InterfaceType 2 marks this as a dispatch-only interface, so events arrive through
+    /// InterfaceIsIDispatch marks this as a dispatch-only interface, so events arrive through
     /// IDispatch::Invoke and are matched by DispId.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("586C3221-E2F4-46FD-9AE9-13B2BCC08F7F")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute((short)2)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IZylBurnerAXEvents
     {
         
@@ -450,10 +450,10 @@ namespace ZylBurnerAXControl
     /// layer resolves it to IZylBurnerAXEvents.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)34)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("ZylBurnerAXControl.IZylBurnerAXEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("4CA1162B-A715-446F-B578-F38466EE6A31")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ZylBurnerAXClass : ZylBurnerAXControl.IZylBurnerAX, ZylBurnerAXControl.ZylBurnerAX, ZylBurnerAXControl.IZylBurnerAXEvents_Event
     {
         
@@ -608,7 +608,7 @@ namespace ZylBurnerAXControl
     /// first added through this interface.
     /// </summary>
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(ZylBurnerAXControl.IZylBurnerAXEvents), typeof(ZylBurnerAXControl.IZylBurnerAXEvents_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface IZylBurnerAXEvents_Event
     {
