@@ -43,7 +43,7 @@ namespace ZylBurnerAXControl
                         ZylBurnerAXControl.IZylBurnerAXEvents_SinkHelper tmpSinkHelper = ((ZylBurnerAXControl.IZylBurnerAXEvents_SinkHelper)(this.m_aEventSinkHelpers[pos]));
                         this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
                     }
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     // As after the last remove_, so that a second Dispose does not call the
                     // released connection point.
                     this.m_ConnectionPoint = null;

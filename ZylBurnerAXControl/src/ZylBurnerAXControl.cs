@@ -65,15 +65,13 @@ namespace ZylBurnerAXControl
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmpConnectionPoint = null;
             // This GUID identifies the outgoing interface whose connection point is looked up. It
             // has to match the event interface the control exposes, otherwise FindConnectionPoint
             // finds no connection point.
             System.Guid tmpIID = typeof(ZylBurnerAXControl.IZylBurnerAXEvents).GUID;
             // FindConnectionPoint is called on the container that was passed to the constructor,
             // so that object must implement the connection point container interface.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = tmpConnectionPoint;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -95,11 +93,9 @@ namespace ZylBurnerAXControl
                 // handler is already subscribed. A single OnSuccess from the control therefore
                 // calls each sink once, in the order in which they were advised.
                 ZylBurnerAXControl.IZylBurnerAXEvents_SinkHelper tmpSinkHelper = new ZylBurnerAXControl.IZylBurnerAXEvents_SinkHelper();
-                int tmpCookie = 0;
                 // Advise is called before the handler is stored. If Advise throws, the sink is not
                 // added to the list and no cookie is kept for it.
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnSuccessDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -124,7 +120,7 @@ namespace ZylBurnerAXControl
                     // Delegate.Equals compares the target and the method, so a new delegate made
                     // from the same method and instance still matches the stored one.
                     if (((tmpSinkHelper.m_OnSuccessDelegate != null) 
-                                && ((System.Delegate)(tmpSinkHelper.m_OnSuccessDelegate)).Equals(handler)))
+                                && tmpSinkHelper.m_OnSuccessDelegate.Equals(handler)))
                     {
                         // Only the first matching sink is removed. A handler that was added twice
                         // keeps its second sink and its COM connection, so it must be removed
@@ -140,7 +136,7 @@ namespace ZylBurnerAXControl
                             // The connection point is released and both fields are cleared, so the
                             // next add_ call finds a null connection point and runs Init again to
                             // reacquire it.
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             // m_aEventSinkHelpers is null from here until the next add_ call,
                             // because Init is what recreates it.
@@ -171,9 +167,7 @@ namespace ZylBurnerAXControl
                     this.Init();
                 }
                 ZylBurnerAXControl.IZylBurnerAXEvents_SinkHelper tmpSinkHelper = new ZylBurnerAXControl.IZylBurnerAXEvents_SinkHelper();
-                int tmpCookie = 0;
-                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpCookie);
-                tmpSinkHelper.m_dwCookie = tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpSinkHelper, out tmpSinkHelper.m_dwCookie);
                 tmpSinkHelper.m_OnErrorDelegate = handler;
                 this.m_aEventSinkHelpers.Add(tmpSinkHelper);
             }
@@ -197,7 +191,7 @@ namespace ZylBurnerAXControl
                     // Sinks that carry only an OnSuccess handler have a null m_OnErrorDelegate and
                     // are skipped here, so each remove_ method touches only its own event kind.
                     if (((tmpSinkHelper.m_OnErrorDelegate != null) 
-                                && ((System.Delegate)(tmpSinkHelper.m_OnErrorDelegate)).Equals(handler)))
+                                && tmpSinkHelper.m_OnErrorDelegate.Equals(handler)))
                     {
                         this.m_aEventSinkHelpers.RemoveAt(pos);
                         this.m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
@@ -206,7 +200,7 @@ namespace ZylBurnerAXControl
                         // later Init.
                         if ((tmpCount == 1))
                         {
-                            System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                             this.m_ConnectionPoint = null;
                             this.m_aEventSinkHelpers = null;
                         }
