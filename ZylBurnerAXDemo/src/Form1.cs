@@ -24,18 +24,12 @@ namespace ZylBurnerAXDemo
 		private System.Windows.Forms.OpenFileDialog openFileDialog;
 		private System.Windows.Forms.CheckBox chkDVD;
 		internal System.Windows.Forms.Button btnEject;
-		private AxZylBurnerAXControl.AxZylBurnerAX ZylBurnerAX;
 		private AxZylBurnerAXControl.AxZylBurnerAX axZylBurnerAX;
 		private System.ComponentModel.Container components = null;
 	
-		/// <summary>
-		/// ZylBurnerAX is an alias of the designer-created control; it stays null until
-		/// InitializeComponent has run, so the assignment must follow it.
-		/// </summary>
 		public Form1()
 		{
 			InitializeComponent();
-			ZylBurnerAX = axZylBurnerAX;
 		}
 
 		protected override void Dispose( bool disposing )
@@ -229,20 +223,20 @@ namespace ZylBurnerAXDemo
 		private void btnBurn_Click(object sender, System.EventArgs e)
 		{
 			if (chkDVD.Checked)
-				ZylBurnerAX.DVD = true;
+				axZylBurnerAX.DVD = true;
 			else
-				ZylBurnerAX.DVD = false;
+				axZylBurnerAX.DVD = false;
 			// Clearing first keeps files from an earlier burn from being written again; the
 			// control's list is rebuilt from the list box on every click.
-			ZylBurnerAX.Files.Clear();
+			axZylBurnerAX.Files.Clear();
 			for (int i = 0; i < lstFiles.Items.Count; i++)
 			{
-				ZylBurnerAX.Files.Add(lstFiles.Items[i]);
+				axZylBurnerAX.Files.Add(lstFiles.Items[i]);
 			}
 			// A blank or whitespace-only drive field is rejected here, and MaxLength on txtDrive
 			// keeps it to one character.
 			if (txtDrive.Text.Trim() != "")
-				ZylBurnerAX.Burn(txtDrive.Text);
+				axZylBurnerAX.Burn(txtDrive.Text);
 			else
 				MessageBox.Show(this, "Please enter the drive letter.");
 		}
@@ -251,7 +245,7 @@ namespace ZylBurnerAXDemo
 		{
 			// Erase gets the trimmed letter; chkFull chooses a full erase over a quick one.
 			if (txtDrive.Text.Trim() != "")
-				ZylBurnerAX.Erase(txtDrive.Text.Trim(), chkFull.Checked );
+				axZylBurnerAX.Erase(txtDrive.Text.Trim(), chkFull.Checked );
 			else
 				MessageBox.Show(this, "Please enter the drive letter.");
 		}
@@ -259,7 +253,7 @@ namespace ZylBurnerAXDemo
 		private void btnEject_Click(object sender, System.EventArgs e)
 		{
 			if (txtDrive.Text.Trim() != "")
-				ZylBurnerAX.Eject(txtDrive.Text);
+				axZylBurnerAX.Eject(txtDrive.Text);
 			else
 				MessageBox.Show(this, "Please enter the drive letter.");
 		}
