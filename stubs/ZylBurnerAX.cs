@@ -1,20 +1,19 @@
 // Stand-in for the ZylBurnerAX ActiveX control, which cannot be had on this machine. It is found
 // by its ProgID through Interaction.CreateObject, and does the control's work by running the
-// recorder tool (by default the NeroCmd stand-in beside this assembly) and returning its exit code.
+// recorder tool (the NeroCmd stand-in beside this assembly) and returning its exit code.
 // It is its own connection point for IZylBurnerAXEvents: after each command it calls OnSuccess, or
 // OnError with the tool's exit code, on every advised sink in the order they were advised.
+// Members that nothing here calls throw NotImplementedException.
 namespace ZylBurnerAXStub
 {
     [System.Runtime.InteropServices.ProgId("ZylBurnerAXControl.ZylBurnerAX")]
     public class ZylBurnerAX : ZylBurnerAXControl.IZylBurnerAX, System.Runtime.InteropServices.UCOMIConnectionPointContainer, System.Runtime.InteropServices.UCOMIConnectionPoint
     {
-        private string neroCmdLocation = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new System.Uri(typeof(ZylBurnerAX).Assembly.CodeBase).LocalPath), "NeroCmd");
+        private readonly string neroCmdLocation = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new System.Uri(typeof(ZylBurnerAX).Assembly.CodeBase).LocalPath), "NeroCmd");
         
         private System.Collections.ArrayList files = new System.Collections.ArrayList();
         
         private bool dvd;
-        
-        private bool isSubComponent;
         
         private System.Collections.Generic.SortedList<int, ZylBurnerAXControl.IZylBurnerAXEvents> sinks = new System.Collections.Generic.SortedList<int, ZylBurnerAXControl.IZylBurnerAXEvents>();
         
@@ -87,49 +86,47 @@ namespace ZylBurnerAXStub
         
         public string GetNeroCmdLocation()
         {
-            return this.neroCmdLocation;
+            throw new System.NotImplementedException();
         }
         
         public void SetNeroCmdLocation(string strNeroPath)
         {
-            this.neroCmdLocation = strNeroPath;
+            throw new System.NotImplementedException();
         }
         
-        /// <summary>
-        /// DT_RTLREADING when text reads right to left, else no flag.
-        /// </summary>
         public int DrawTextBiDiModeFlagsReadingOnly()
         {
-            return this.UseRightToLeftReading() ? 0x20000 : 0;
+            throw new System.NotImplementedException();
         }
         
         public void InitiateAction()
         {
+            throw new System.NotImplementedException();
         }
         
         public bool IsRightToLeft()
         {
-            return System.Globalization.CultureInfo.CurrentCulture.TextInfo.IsRightToLeft;
+            throw new System.NotImplementedException();
         }
         
         public bool UseRightToLeftReading()
         {
-            return this.IsRightToLeft();
+            throw new System.NotImplementedException();
         }
         
         public bool UseRightToLeftScrollBar()
         {
-            return this.IsRightToLeft();
+            throw new System.NotImplementedException();
         }
         
         public void SetSubComponent(bool IsSubComponent)
         {
-            this.isSubComponent = IsSubComponent;
+            throw new System.NotImplementedException();
         }
         
         public void AboutBox()
         {
-            System.Windows.Forms.MessageBox.Show("ZylBurnerAX control (stand-in)", "About ZylBurnerAX");
+            throw new System.NotImplementedException();
         }
         
         private int Write(string drive, ZylBurnerAXControl.TxDiskType kind)
@@ -196,12 +193,12 @@ namespace ZylBurnerAXStub
         
         public void GetConnectionInterface(out System.Guid pIID)
         {
-            pIID = typeof(ZylBurnerAXControl.IZylBurnerAXEvents).GUID;
+            throw new System.NotImplementedException();
         }
         
         public void GetConnectionPointContainer(out System.Runtime.InteropServices.UCOMIConnectionPointContainer ppCPC)
         {
-            ppCPC = this;
+            throw new System.NotImplementedException();
         }
         
         public void Advise(object pUnkSink, out int pdwCookie)
